@@ -2,18 +2,20 @@ namespace ZalvoVik {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("peltenorDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class peltenorDataSet : global::System.Data.DataSet {
         
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class QuotationRow : global::System.Data.DataRow {
+
+            private QuotationDataTable tableQuotation;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal QuotationRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableQuotation = ((QuotationDataTable)(this.Table));
+            }
 
             /// <summary>
             /// These accessors carry DebuggerNonUserCode, so the debugger steps over them by
