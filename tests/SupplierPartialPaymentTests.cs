@@ -152,6 +152,7 @@ namespace ZalvoVik.Tests
                 ComboBox accounts = s.Get<ComboBox>("combAccName");
                 Assert.Empty(s.Messages);
                 Assert.Equal(new[] { "Acme Traders", "Bharat Supplies" }, suppliers.Items.Cast<object>().Select(suppliers.GetItemText));
+                Assert.Equal(1, suppliers.SelectedValue);
                 Assert.Equal(new[] { "Current", "Savings" }, accounts.Items.Cast<object>().Select(accounts.GetItemText));
                 Assert.Equal(1, accounts.SelectedValue);
                 Assert.Equal("Cash", s.Get<ComboBox>("combPayMode").Text);
@@ -169,7 +170,6 @@ namespace ZalvoVik.Tests
         {
             using (Screen s = new Screen())
             {
-                s.Select("cmbSupplier", 0);
                 s.Click("btnSupplierBill");
 
                 Assert.Empty(s.Messages);

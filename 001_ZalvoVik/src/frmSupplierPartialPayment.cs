@@ -28,6 +28,8 @@ namespace ZalvoVik
             {
                 this.bank_InfoTableAdapter.Fill(this.peltenor1.Bank_Info);
                 this.supplierTableAdapter.Fill(this.peltenor1.Supplier);
+                // Under Mono the list keeps no selection when it fills after binding; follow the binding's row.
+                cmbSupplier.SelectedIndex = supplierBindingSource.Position;
                 
                 // Selecting index 0 ("Cash") raises SelectedIndexChanged, which hides the
                 // bank-only controls at startup.
