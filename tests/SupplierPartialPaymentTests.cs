@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using Xunit;
+using ZalvoVik.Classes;
 
 namespace ZalvoVik.Tests
 {
@@ -315,6 +316,20 @@ namespace ZalvoVik.Tests
 
                 s.Send(s.Get<Control>("txtDeposit"), 0x0101, (int)Keys.Escape);
                 Assert.True(s.Form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void InfoClassFindsASupplierByNameAndDeletesAPurchasesLines()
+        {
+            // Purchase 1 gets a second line, whose own ID (6) is not the purchase's.
+            using (Screen s = new Screen(Screen.Shop + "INSERT INTO Purchase_Details (Purchase_ID, Item_Code, Amount) VALUES (1, 2, 100);"))
+            {
+                InfoClass info = new InfoClass();
+                Assert.Equal(new[] { "Bharat Supplies" }, info.GetSupplierInfo("Bharat Supplies").Rows.Cast<DataRow>().Select(r => r["CompanyName"]));
+
+                Assert.Equal(2, info.DeleteDetailsPurchase("1"));
+                Assert.Equal(new[] { "2", "3", "4", "5" }, s.Sql("SELECT Purchase_ID FROM Purchase_Details ORDER BY Purchase_ID").Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
             }
         }
     }

@@ -307,8 +307,11 @@ namespace ZalvoVik
                     dt = S.GetData(Convert.ToInt32(cmbSupplier.SelectedValue));
                     RemAmt = Convert.ToDecimal(dt.Rows[0][0]);
                     SDepo = Convert.ToDecimal(dt.Rows[0][1]);
-                    lblRemAmt.Text = RemAmt.ToString("N", new System.Globalization.CultureInfo("hi-IN"));
-                    lblDeposit.Text = SDepo.ToString("N", new System.Globalization.CultureInfo("hi-IN"));
+                    // Shown in the NumberStyle setting's grouping, as when the bills are loaded.
+                    dt = obj.GetNumberStyle();
+                    string culture = dt.Rows[0][0].ToString() == "Lakhs" ? "hi-IN" : "en-US";
+                    lblRemAmt.Text = RemAmt.ToString("N", new System.Globalization.CultureInfo(culture));
+                    lblDeposit.Text = SDepo.ToString("N", new System.Globalization.CultureInfo(culture));
 
                     // The unpaid bills are reloaded so bills just marked Paid drop out of the grid
                     // before the next payment.

@@ -168,9 +168,9 @@ namespace ZalvoVik.Classes
 
         public int DeleteDetailsPurchase(string Purchase_ID)
         {
-            string str = "DELETE FROM Purchase_Details WHERE (Purchase_Details_ID = @Purchase_ID)";
+            string str = "DELETE FROM Purchase_Details WHERE (Purchase_ID = @Purchase_ID)";
             OleDbParameter[] op = {
-                                      new OleDbParameter("Purchase_Details_ID",Purchase_ID)
+                                      new OleDbParameter("Purchase_ID",Purchase_ID)
                                   };
             return obj.Delete(str, op);
         }
@@ -455,7 +455,7 @@ namespace ZalvoVik.Classes
 
         public DataTable GetSupplierInfo(string CompanyName)
         {
-            string SQL = "SELECT CompanyName, ContactPersonName, Address1, Address2, City, PinCode, PhoneNumber, MoblieNumber, EmailId,  ID FROM Supplier";
+            string SQL = "SELECT CompanyName, ContactPersonName, Address1, Address2, City, PinCode, PhoneNumber, MoblieNumber, EmailId,  ID FROM Supplier WHERE (CompanyName = @CompanyName)";
             OleDbParameter[] op ={
                                      new OleDbParameter("CompanyName",CompanyName)
                                  };
