@@ -214,7 +214,7 @@ namespace TextBoxExtension
 						if (validationMode == ValidationType.ValidateAgainstValid)
 						{
 							// if charString is not contained in validString then there's an error!
-							if (validString.IndexOf(charString) < 0)
+							if (validString.IndexOf(charString, StringComparison.Ordinal) < 0)
 							{
 								// A rejected character is never passed to base.WndProc, so the
 								// text box does not insert it; the event only reports it.
@@ -242,7 +242,7 @@ namespace TextBoxExtension
 						else // or in ValidateAgainstInvalid
 						{
 							// if charString is contained in validString there's an error
-							if (validString.IndexOf(charString) >= 0)
+							if (validString.IndexOf(charString, StringComparison.Ordinal) >= 0)
 							{
 								if (onValidationFailed != null)
 								{
@@ -306,7 +306,7 @@ namespace TextBoxExtension
 					else
 						charString	= currentChar.ToString().ToUpper();
 
-					if (validString.IndexOf(charString) < 0)
+					if (validString.IndexOf(charString, StringComparison.Ordinal) < 0)
 						newText += currentChar;
 					else
 						retVal	= true;
@@ -338,7 +338,7 @@ namespace TextBoxExtension
 							else
 								charString	= currentChar.ToString().ToUpper();
 
-							if (validString.IndexOf(charString) >= 0)
+							if (validString.IndexOf(charString, StringComparison.Ordinal) >= 0)
 								newText	+= currentChar;
 							else
 								retVal	= true;
