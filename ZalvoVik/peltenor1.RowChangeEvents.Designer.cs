@@ -1019,9 +1019,6 @@ namespace ZalvoVik {
             }
         }
 
-        private class StockDataTable {
-        }
-        
         public delegate void ItemRowChangeEventHandler(object sender, ItemRowChangeEvent e);
         
         public delegate void QuotationRowChangeEventHandler(object sender, QuotationRowChangeEvent e);
