@@ -35,10 +35,9 @@ namespace ZalvoVik
                 // bank-only controls at startup.
                 combPayMode.SelectedIndex = 0;
 
-                DataTable dt = new DataTable();
                 // This fills the bank fields for the account selected first, so they are ready if
                 // the user switches to Bank.
-                dt = obj.GetAccountNo(combAccName.Text.ToString(), combAccName.SelectedValue.ToString());
+                DataTable dt = obj.GetAccountNo(combAccName.Text, combAccName.SelectedValue.ToString());
 
                 if (dt.Rows.Count > 0)
                 {
@@ -68,8 +67,7 @@ namespace ZalvoVik
                 }
                 else
                 {
-                    DataTable dt = new DataTable();
-                    dt = obj.GetPurchaseCreditBills(cmbSupplier.Text, "Unpaid");
+                    DataTable dt = obj.GetPurchaseCreditBills(cmbSupplier.Text, "Unpaid");
                     dgvSupplierBill.DataSource = dt;
                     // Column 4 is hidden but still read as the bill key for the details lookup and
                     // status updates.
@@ -121,10 +119,9 @@ namespace ZalvoVik
         {
             try
             {
-                DataTable dt = new DataTable();
                 // A click on the column header gives row index -1. The indexer then throws
                 // ArgumentOutOfRangeException, which the first catch handles.
-                dt = obj.GetPurchaseDetailsForUpdate(dgvSupplierBill.Rows[e.RowIndex].Cells[4].Value.ToString());
+                DataTable dt = obj.GetPurchaseDetailsForUpdate(dgvSupplierBill.Rows[e.RowIndex].Cells[4].Value.ToString());
                 dgvSupplierBillDetails.DataSource = dt;
                 // Columns 6 and 7 of the details table are hidden from the user.
                 dgvSupplierBillDetails.Columns[6].Visible = false;
@@ -187,10 +184,9 @@ namespace ZalvoVik
         {
             try
             {
-                DataTable dt = new DataTable();
                 // Account number, bank and branch come from columns 0, 1 and 2 of the first
                 // matching row. If no row matches, all three are cleared.
-                dt = obj.GetAccountNo(combAccName.Text.ToString(), combAccName.SelectedValue.ToString());
+                DataTable dt = obj.GetAccountNo(combAccName.Text, combAccName.SelectedValue.ToString());
 
                 if (dt.Rows.Count > 0)
                 {
@@ -254,7 +250,7 @@ namespace ZalvoVik
                 }
                 else
                 {
-                    DataTable dt = new DataTable();
+                    DataTable dt;
                     if (combPayMode.Text == "Bank")
                     {
                         // Formatting the picker value as dd/MM/yyyy and parsing it back with hi-IN
@@ -269,7 +265,7 @@ namespace ZalvoVik
                     }
                     // The balance is updated for any pay mode, after the payment entry has been
                     // written.
-                    obj.UpdateSupplierBalance(txtDeposit.Text.ToString(), cmbSupplier.SelectedValue.ToString());
+                    obj.UpdateSupplierBalance(txtDeposit.Text, cmbSupplier.SelectedValue.ToString());
 
                     peltenor1TableAdapters.Supplier1TableAdapter Sa = new peltenor1TableAdapters.Supplier1TableAdapter();
                     // The deposit is re-read after UpdateSupplierBalance so the loop starts from
@@ -303,8 +299,7 @@ namespace ZalvoVik
                     MessageBox.Show("Amount is Recieved");
 
                     //------------balance & deposit
-                    peltenor1TableAdapters.Supplier1TableAdapter S = new peltenor1TableAdapters.Supplier1TableAdapter();
-                    dt = S.GetData(Convert.ToInt32(cmbSupplier.SelectedValue));
+                    dt = Sa.GetData(Convert.ToInt32(cmbSupplier.SelectedValue));
                     RemAmt = Convert.ToDecimal(dt.Rows[0][0]);
                     SDepo = Convert.ToDecimal(dt.Rows[0][1]);
                     // Shown in the NumberStyle setting's grouping, as when the bills are loaded.
@@ -341,7 +336,7 @@ namespace ZalvoVik
                 {
                     // This runs each time focus leaves the deposit box while bills are listed,
                     // before the Paid button is pressed.
-                    obj.UpdateSupplierDeposit1(txtDeposit.Text.ToString(), cmbSupplier.SelectedValue.ToString());
+                    obj.UpdateSupplierDeposit1(txtDeposit.Text, cmbSupplier.SelectedValue.ToString());
                 }
                 else
                 {
@@ -360,9 +355,9 @@ namespace ZalvoVik
 
         private void txtDeposit_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only digits and backspace (character code 8) are accepted. A decimal point or minus
-            // sign cannot be typed.
-            if (!char.IsDigit(e.KeyChar) && Convert.ToInt32(e.KeyChar) != 8)
+            // Only digits and backspace are accepted. A decimal point or minus sign cannot be
+            // typed.
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = true;
             }
